@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Schema;
+using Microsoft.Xml.Schema.Linq;
+using Microsoft.Xml.Schema.Linq.CodeGen;
+
+namespace Facebook.Schema {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+	public class feed_publishStoryToUser_response : XTypedElement, IXMetaData {
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public static explicit operator feed_publishStoryToUser_response(XElement xe) {
+			return XTypedServices.ToXTypedElement<feed_publishStoryToUser_response>(xe, LinqToXsdTypeManager.Instance);
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public feed_publishStoryToUser_response() {
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public feed_publishStoryToUser_response(bool content) {
+			TypedValue = content;
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public bool TypedValue {
+			get {
+				XElement temp = this.Untyped;
+				return XTypedServices.ParseValue<bool>(temp, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean))).Datatype);
+			}
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+			set {
+				SetValue(value, ((XmlSchemaSimpleType)(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean))).Datatype);
+			}
+		}
+		
+		
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		XName IXMetaData.SchemaName {
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+			get {
+				return XName.Get("feed_publishStoryToUser_response", "http://api.facebook.com/1.0/");
+			}
+		}
+		
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		SchemaOrigin IXMetaData.TypeOrigin {
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+			get {
+				return SchemaOrigin.XTypedTemplate;
+			}
+		}
+		
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		ILinqToXsdTypeManager IXMetaData.TypeManager {
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+			get {
+				return LinqToXsdTypeManager.Instance;
+			}
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public void Save(string xmlFile) {
+			XTypedServices.Save(xmlFile, Untyped);
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public void Save(TextWriter tw) {
+			XTypedServices.Save(tw, Untyped);
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public void Save(XmlWriter xmlWriter) {
+			XTypedServices.Save(xmlWriter, Untyped);
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public static feed_publishStoryToUser_response Load(string xmlFile) {
+			return XTypedServices.Load<feed_publishStoryToUser_response>(xmlFile);
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public static feed_publishStoryToUser_response Parse(string xml) {
+			return XTypedServices.Parse<feed_publishStoryToUser_response>(xml);
+		}
+		
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
+		public override XTypedElement Clone() {
+			return XTypedServices.CloneXTypedElement<feed_publishStoryToUser_response>(this);
+		}
+		
+		ContentModelEntity IXMetaData.GetContentModel() {
+			return ContentModelEntity.Default;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+namespace Facebook.Schema
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using Microsoft.Xml.Schema.Linq;
+    
+    
+    public sealed class id
+    {
+        // Constructors
+        
+        private id()
+        { }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(
+            XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Long), null);
+    }
+}

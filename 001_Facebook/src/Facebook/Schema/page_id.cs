@@ -1,0 +1,19 @@
+namespace Facebook.Schema
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using Microsoft.Xml.Schema.Linq;
+    
+    
+    public sealed class page_id
+    {
+        // Constructors
+        
+        private page_id()
+        { }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Long), null);
+    }
+}

@@ -1,0 +1,97 @@
+namespace Facebook.Schema
+{
+    public class data_deleteObjects_response : Microsoft.Xml.Schema.Linq.XTypedElement, Microsoft.Xml.Schema.Linq.IXMetaData
+    {
+        public static explicit operator data_deleteObjects_response(System.Xml.Linq.XElement xe)
+        {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.ToXTypedElement<data_deleteObjects_response>(xe, LinqToXsdTypeManager.Instance);
+        }
+
+        public data_deleteObjects_response()
+        {
+        }
+
+        public data_deleteObjects_response(bool content)
+        {
+            TypedValue = content;
+        }
+
+        public bool TypedValue
+        {
+            get
+            {
+                return Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(Untyped, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+            }
+            set
+            {
+                SetValue(value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+            }
+        }
+
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Microsoft.Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                return System.Xml.Linq.XName.Get("data_deleteObjects_response", "http://api.facebook.com/1.0/");
+            }
+        }
+
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
+            }
+        }
+
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Microsoft.Xml.Schema.Linq.ILinqToXsdTypeManager Microsoft.Xml.Schema.Linq.IXMetaData.TypeManager
+        {
+            get
+            {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+
+
+        public void Save(string xmlFile)
+        {
+            Microsoft.Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
+        }
+
+        public void Save(System.IO.TextWriter tw)
+        {
+            Microsoft.Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
+        }
+
+        public void Save(System.Xml.XmlWriter xmlWriter)
+        {
+            Microsoft.Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
+        }
+
+        public static data_deleteObjects_response Load(string xmlFile)
+        {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.Load<data_deleteObjects_response>(xmlFile);
+        }
+
+        public static data_deleteObjects_response Parse(string xml)
+        {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.Parse<data_deleteObjects_response>(xml);
+        }
+
+
+        public override Microsoft.Xml.Schema.Linq.XTypedElement Clone()
+        {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<data_deleteObjects_response>(this);
+        }
+        Microsoft.Xml.Schema.Linq.ContentModelEntity Microsoft.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        {
+            return Microsoft.Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}

@@ -1,0 +1,125 @@
+namespace Facebook.Schema {
+    using System.Xml;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    using Microsoft.Xml.Schema.Linq;
+    using System.Xml.Linq;
+    using System.Diagnostics;
+    using System;
+    
+    
+    public class comments_get_response : XTypedElement, IXMetaData {
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private XTypedList<comment> commentField;
+        [NonSerialized()]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+        
+        public static explicit operator comments_get_response (XElement xe) {
+            return XTypedServices.ToXTypedElement<comments_get_response>(xe, LinqToXsdTypeManager.Instance);
+        }
+        static comments_get_response () {
+            BuildElementDictionary();
+        }
+        
+        public comments_get_response () {
+        }
+        
+        public IList<comment> comment {
+            get {
+                if ((this.commentField == null)) {
+                    this.commentField = new XTypedList<comment>(this, LinqToXsdTypeManager.Instance, XName.Get("comment", "http://api.facebook.com/1.0/"));
+                }
+                return this.commentField;
+            }
+            set {
+                if ((value == null)) {
+                    this.commentField = null;
+                }
+                else {
+                    if ((this.commentField == null)) {
+                        this.commentField = XTypedList<comment>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("comment", "http://api.facebook.com/1.0/"));
+                    }
+                    else {
+                        XTypedServices.SetList<comment>(this.commentField, value);
+                    }
+                }
+            }
+        }
+        
+        public Nullable<bool> list {
+            get {
+                XAttribute att = Attribute(XName.Get("list", ""));
+                if ((att == null)) {
+                    return null;
+                }
+                return XTypedServices.ParseValue<bool>(att, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            }
+            set {
+                this.SetAttribute(XName.Get("list", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
+            get {
+                return localElementDictionary;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            get {
+                return XName.Get("comments_get_response", "http://api.facebook.com/1.0/");
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            get {
+                return SchemaOrigin.XSD;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            get {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public void Save (string xmlFile) {
+            XTypedServices.Save(xmlFile, this.Untyped);
+        }
+        
+        public void Save (System.IO.TextWriter tw) {
+            XTypedServices.Save(tw, this.Untyped);
+        }
+        
+        public void Save (XmlWriter xmlWriter) {
+            XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+        
+        public static comments_get_response Load (string xmlFile) {
+            return XTypedServices.Load<comments_get_response>(xmlFile);
+        }
+        
+        public static comments_get_response Parse (string xml) {
+            return XTypedServices.Parse<comments_get_response>(xml);
+        }
+        
+        public override XTypedElement Clone () {
+            return XTypedServices.CloneXTypedElement<comments_get_response>(this);
+        }
+        
+        private static void BuildElementDictionary () {
+            localElementDictionary.Add(XName.Get("comment", "http://api.facebook.com/1.0/"), typeof(comment));
+        }
+        
+        ContentModelEntity IXMetaData.GetContentModel() {
+            return ContentModelEntity.Default;
+        }
+    }
+}

@@ -1,0 +1,100 @@
+namespace Facebook.Schema
+{
+	using System.Xml.Linq;
+	using System.Xml.Schema;
+	using Microsoft.Xml.Schema.Linq;
+	using System.Diagnostics;
+
+
+	public class auth_revokeExtendedPermission_response : XTypedElement, IXMetaData
+	{
+		public static explicit operator auth_revokeExtendedPermission_response( XElement xe )
+		{
+			return XTypedServices.ToXTypedElement<auth_revokeExtendedPermission_response>( xe, LinqToXsdTypeManager.Instance );
+		}
+
+		public auth_revokeExtendedPermission_response() : base()
+		{
+		}
+
+		public auth_revokeExtendedPermission_response( bool content ) : base()
+		{
+			TypedValue = content;
+		}
+
+		public bool TypedValue
+		{
+			get
+			{
+				XElement _tempXNode = Untyped;
+				return XTypedServices.ParseValue<bool>(_tempXNode, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype );
+			}
+		set
+			{
+				SetValue(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype );
+			}
+		}
+
+		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+		XName IXMetaData.SchemaName
+		{
+			get
+			{
+				return XName.Get( "auth_revokeExtendedPermission_response", "http://api.facebook.com/1.0/" );
+			}
+		}
+
+		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+		SchemaOrigin IXMetaData.TypeOrigin
+		{
+			get
+			{
+				return SchemaOrigin.XmlSchema;
+			}
+		}
+
+		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+		ILinqToXsdTypeManager IXMetaData.TypeManager
+		{
+			get
+			{
+				return LinqToXsdTypeManager.Instance;
+			}
+		}
+
+		public void Save( string xmlFile )
+		{
+			XTypedServices.Save( xmlFile, Untyped );
+		}
+
+		public void	Save( System.IO.TextWriter tw )
+		{
+			XTypedServices.Save( tw, Untyped );
+		}
+
+		public void	Save( System.Xml.XmlWriter xmlWriter )
+		{
+			XTypedServices.Save( xmlWriter, Untyped );
+		}
+
+		public static auth_revokeExtendedPermission_response Load( string xmlFile )
+		{
+			return XTypedServices.Load<auth_revokeExtendedPermission_response>( xmlFile );
+		}
+
+		public static auth_revokeExtendedPermission_response Parse( string xml )
+		{
+			return XTypedServices.Parse<auth_revokeExtendedPermission_response>( xml );
+		}
+
+		public override XTypedElement Clone()
+		{
+			return XTypedServices.CloneXTypedElement(this);
+		}
+
+		ContentModelEntity IXMetaData.GetContentModel()
+		{
+			return ContentModelEntity.Default;
+		}
+	}
+}

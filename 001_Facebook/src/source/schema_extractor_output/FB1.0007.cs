@@ -1,0 +1,76 @@
+namespace Facebook.Schema {
+    public class marketplace_removeListing_response : Microsoft.Xml.Schema.Linq.XTypedElement, Microsoft.Xml.Schema.Linq.IXMetaData {
+        public static explicit operator Facebook.Schema.marketplace_removeListing_response(System.Xml.Linq.XElement xe) {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Facebook.Schema.marketplace_removeListing_response>(xe, Facebook.Schema.LinqToXsdTypeManager.Instance);
+        }
+        
+        public marketplace_removeListing_response() {
+        }
+        
+        public marketplace_removeListing_response(bool content) {
+            this.TypedValue = content;
+        }
+        public bool TypedValue {
+            get {
+                System.Xml.Linq.XElement element = this.Untyped;
+                return Microsoft.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+            }
+            set {
+                base.SetValue(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Microsoft.Xml.Schema.Linq.IXMetaData.SchemaName {
+            get {
+                return global::System.Xml.Linq.XName.Get("marketplace_removeListing_response", "http://api.facebook.com/1.0/");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            get {
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Microsoft.Xml.Schema.Linq.ILinqToXsdTypeManager Microsoft.Xml.Schema.Linq.IXMetaData.TypeManager {
+            get {
+                return Facebook.Schema.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        /// <summary> Serializes this instance to a file.</summary>
+        public void Save(string xmlFile) {
+            Microsoft.Xml.Schema.Linq.XTypedServices.Save(xmlFile, Untyped);
+        }
+        
+        /// <summary> Serializes this instance to a TextWriter. </summary>
+        public void Save(System.IO.TextWriter tw) {
+            Microsoft.Xml.Schema.Linq.XTypedServices.Save(tw, Untyped);
+        }
+        
+        /// <summary> Serializes this instance to a XmlWriter. </summary>
+        public void Save(System.Xml.XmlWriter xmlWriter) {
+            Microsoft.Xml.Schema.Linq.XTypedServices.Save(xmlWriter, Untyped);
+        }
+        
+        /// <summary>Deserializes an instance from a XML file.</summary>
+        public static marketplace_removeListing_response Load(string xmlFile) {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.Load<Facebook.Schema.marketplace_removeListing_response>(xmlFile);
+        }
+        
+        /// <summary>Deserializes an instance from a string in XML format.</summary>
+        public static marketplace_removeListing_response Parse(System.String xml) {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.Parse<Facebook.Schema.marketplace_removeListing_response>(xml);
+        }
+        
+        public override Microsoft.Xml.Schema.Linq.XTypedElement Clone() {
+            return Microsoft.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Facebook.Schema.marketplace_removeListing_response>(this);
+        }
+        Microsoft.Xml.Schema.Linq.ContentModelEntity Microsoft.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return Microsoft.Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}

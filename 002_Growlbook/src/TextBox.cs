@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Growlbook
+{
+	class TextBox : System.Windows.Forms.TextBox
+	{
+	}
+}
