@@ -16,8 +16,10 @@ namespace Examples
             {
                 case "listview": return ListViewExample.Run(rest);
                 case "encdec": return EncDecExample.Run(rest);
+                case "twitter": return TwitterExample.Run(rest);
+                case "shorten": return ShortenExample.Run(rest);
                 default:
-                    Console.Error.WriteLine("usage: Examples.exe listview | encdec FILE PASSWORD");
+                    Console.Error.WriteLine("usage: Examples.exe listview | encdec FILE PASSWORD | twitter | shorten [TEXT...]");
                     return 2;
             }
         }

@@ -64,6 +64,8 @@ namespace Hosts
         {
             Data = XDocument.Load(dataFile);
             // Each stand-in registers the hosts it answers for.
+            new Twitter(this);
+            new IsGd(this);
         }
 
         public void Register(string host, Func<Request, Response> handler)
