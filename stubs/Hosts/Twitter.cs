@@ -426,7 +426,7 @@ namespace Hosts
 
         private static string Encode(string value)
         {
-            return Regex.Replace(Uri.EscapeDataString(value), "[!*'()]", c => "%" + ((int)c.Value[0]).ToString("X2"));
+            return Uri.EscapeDataString(value);
         }
     }
 }
