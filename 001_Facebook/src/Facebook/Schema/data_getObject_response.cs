@@ -12,7 +12,7 @@ namespace Facebook.Schema {
         private Facebook.Schema.container ContentField;
         
         public static explicit operator data_getObject_response(XElement xe) {
-            return XTypedServices.ToXTypedElement<data_getObject_response, Facebook.Schema.container>(xe, global::LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<data_getObject_response, Facebook.Schema.container>(xe, Facebook.Schema.LinqToXsdTypeManager.Instance);
         }
         
         public data_getObject_response() {
@@ -66,7 +66,7 @@ namespace Facebook.Schema {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return Facebook.Schema.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -83,11 +83,11 @@ namespace Facebook.Schema {
         }
         
         public static data_getObject_response Load(string xmlFile) {
-            return XTypedServices.Load<data_getObject_response, Facebook.Schema.container>(xmlFile, global::LinqToXsdTypeManager.Instance);
+            return XTypedServices.Load<data_getObject_response, Facebook.Schema.container>(xmlFile, Facebook.Schema.LinqToXsdTypeManager.Instance);
         }
         
         public static data_getObject_response Parse(string xml) {
-            return XTypedServices.Parse<data_getObject_response, Facebook.Schema.container>(xml, global::LinqToXsdTypeManager.Instance);
+            return XTypedServices.Parse<data_getObject_response, Facebook.Schema.container>(xml, Facebook.Schema.LinqToXsdTypeManager.Instance);
         }
         
         public override XTypedElement Clone() {

@@ -9,7 +9,7 @@ namespace Facebook.Schema {
     public class data_removeHashKeys_response : XTypedElement, IXMetaData {
         
         public static explicit operator data_removeHashKeys_response(XElement xe) {
-            return XTypedServices.ToXTypedElement<data_removeHashKeys_response>(xe, global::LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<data_removeHashKeys_response>(xe, Facebook.Schema.LinqToXsdTypeManager.Instance);
         }
         
         public data_removeHashKeys_response() {
@@ -46,7 +46,7 @@ namespace Facebook.Schema {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return Facebook.Schema.LinqToXsdTypeManager.Instance;
             }
         }
         

@@ -8,7 +8,7 @@ namespace Facebook.Schema {
     public class data_setHashValue_response : XTypedElement, IXMetaData {
         
         public static explicit operator data_setHashValue_response(XElement xe) {
-            return XTypedServices.ToXTypedElement<data_setHashValue_response>(xe, global::LinqToXsdTypeManager.Instance);
+            return XTypedServices.ToXTypedElement<data_setHashValue_response>(xe, Facebook.Schema.LinqToXsdTypeManager.Instance);
         }
         
         public data_setHashValue_response() {
@@ -45,7 +45,7 @@ namespace Facebook.Schema {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return Facebook.Schema.LinqToXsdTypeManager.Instance;
             }
         }
         
