@@ -16,8 +16,9 @@ namespace Examples
             {
                 case "listview": return ListViewExample.Run(rest);
                 case "encdec": return EncDecExample.Run(rest);
+                case "schema": return SchemaExample.Run(rest);
                 default:
-                    Console.Error.WriteLine("usage: Examples.exe listview | encdec FILE PASSWORD");
+                    Console.Error.WriteLine("usage: Examples.exe listview | encdec FILE PASSWORD | schema FILE");
                     return 2;
             }
         }
