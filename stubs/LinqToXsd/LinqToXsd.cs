@@ -208,9 +208,9 @@ namespace Microsoft.Xml.Schema.Linq
             return i >= 0;
         }
         public void Clear() { Items.ForEach(e => e.Remove()); }
-        public int IndexOf(T item) { return this.ToList().IndexOf(item); }
+        public int IndexOf(T item) { return Items.Select(Get).ToList().IndexOf(item); }
         public bool Contains(T item) { return IndexOf(item) >= 0; }
-        public void CopyTo(T[] array, int index) { this.ToList().CopyTo(array, index); }
+        public void CopyTo(T[] array, int index) { Items.Select(Get).ToList().CopyTo(array, index); }
         public IEnumerator<T> GetEnumerator() { return Items.Select(Get).GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
