@@ -76,9 +76,12 @@ namespace Microsoft.Xml.Schema.Linq
         // Throws LinqToXsdException when value is not a value of the type.
         public void Validate(object value)
         {
-            try {
+            try
+            {
                 DataType.Datatype.ParseValue(XTypedServices.ToXmlString(value, DataType.Datatype), null, null);
-            } catch (Exception e) when (!(e is LinqToXsdException)) {
+            }
+            catch (Exception e)
+            {
                 throw new LinqToXsdException(string.Format("Value '{0}' is not a valid {1}.", value, DataType.TypeCode), e);
             }
         }
@@ -94,12 +97,15 @@ namespace Microsoft.Xml.Schema.Linq
     {
         XElement xElement;
 
-        public virtual XElement Untyped {
-            get {
+        public virtual XElement Untyped
+        {
+            get
+            {
                 if (xElement == null) Untyped = new XElement(((IXMetaData)this).SchemaName);
                 return xElement;
             }
-            set {
+            set
+            {
                 xElement = value;
                 if (value != null && value.Annotation(GetType()) == null) value.AddAnnotation(this);
             }
@@ -117,7 +123,8 @@ namespace Microsoft.Xml.Schema.Linq
         protected internal void SetElement(XName name, XTypedElement value)
         {
             XElement e = null;
-            if (value != null) {
+            if (value != null)
+            {
                 e = value.Untyped.Parent == null ? value.Untyped : new XElement(value.Untyped);
                 e.Name = name;
             }
@@ -186,7 +193,8 @@ namespace Microsoft.Xml.Schema.Linq
 
         List<XElement> Items { get { return container.Untyped.Elements().Where(e => names.Contains(e.Name)).ToList(); } }
 
-        public T this[int index] {
+        public T this[int index]
+        {
             get { return Get(Items[index]); }
             set { Items[index].ReplaceWith(Make(value)); }
         }
@@ -296,7 +304,8 @@ namespace Microsoft.Xml.Schema.Linq
         {
             if (e == null) return null;
             XTypedElement typed = (XTypedElement)e.Annotation(type);
-            if (typed == null || typed.GetType() != type) {
+            if (typed == null || typed.GetType() != type)
+            {
                 typed = (XTypedElement)Activator.CreateInstance(type);
                 typed.Untyped = e;
             }
