@@ -18,8 +18,9 @@ namespace Examples
                 case "encdec": return EncDecExample.Run(rest);
                 case "twitter": return TwitterExample.Run(rest);
                 case "shorten": return ShortenExample.Run(rest);
+                case "schema": return SchemaExample.Run(rest);
                 default:
-                    Console.Error.WriteLine("usage: Examples.exe listview | encdec FILE PASSWORD | twitter | shorten [TEXT...]");
+                    Console.Error.WriteLine("usage: Examples.exe listview | encdec FILE PASSWORD | twitter | shorten [TEXT...] | schema FILE");
                     return 2;
             }
         }
