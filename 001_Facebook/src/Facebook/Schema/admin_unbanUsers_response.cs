@@ -1,0 +1,80 @@
+namespace Facebook.Schema {
+    using System.Diagnostics;
+    using System.Xml.Linq;
+    using Microsoft.Xml.Schema.Linq;
+    using System.Xml.Schema;
+    
+    
+    public class admin_unbanUsers_response : XTypedElement, IXMetaData {
+        
+        public static explicit operator admin_unbanUsers_response(XElement xe) {
+            return XTypedServices.ToXTypedElement<admin_unbanUsers_response>(xe, LinqToXsdTypeManager.Instance);
+        }
+        
+        public admin_unbanUsers_response() {
+        }
+        
+        public admin_unbanUsers_response(bool content) {
+            this.TypedValue = content;
+        }
+        
+        public bool TypedValue {
+            get {
+                XElement thisElement = this.Untyped;
+                return XTypedServices.ParseValue<bool>(thisElement, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            }
+            set {
+                base.SetValue(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            get {
+                return XName.Get("admin_unbanUsers_response", "http://api.facebook.com/1.0/");
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            get {
+                return SchemaOrigin.XSD;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            get {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public void Save(string xmlFile) {
+            XTypedServices.Save(xmlFile, this.Untyped);
+        }
+        
+        public void Save(System.IO.TextWriter tw) {
+            XTypedServices.Save(tw, this.Untyped);
+        }
+        
+        public void Save(System.Xml.XmlWriter xmlWriter) {
+            XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+        
+        public static admin_unbanUsers_response Load(string xmlFile) {
+            return XTypedServices.Load<admin_unbanUsers_response>(xmlFile);
+        }
+        
+        public static admin_unbanUsers_response Parse(string xml) {
+            return XTypedServices.Parse<admin_unbanUsers_response>(xml);
+        }
+        
+        public override XTypedElement Clone() {
+            return XTypedServices.CloneXTypedElement(this);
+        }
+        
+        ContentModelEntity IXMetaData.GetContentModel() {
+            return ContentModelEntity.Default;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+namespace Facebook.Schema {
+    using System.Diagnostics;
+    using System.Xml.Linq;
+    using Microsoft.Xml.Schema.Linq;
+    using System.Xml.Schema;
+    
+    
+    public class pages_isFan_response : XTypedElement, IXMetaData {
+        
+        public static explicit operator pages_isFan_response(XElement xe) {
+            return XTypedServices.ToXTypedElement<pages_isFan_response>(xe, LinqToXsdTypeManager.Instance);
+        }
+        
+        public pages_isFan_response() {
+        }
+        
+        public pages_isFan_response(bool content) {
+            this.TypedValue = content;
+        }
+        
+        public bool TypedValue {
+            get {
+                XElement thisElement = this.Untyped;
+                return XTypedServices.ParseValue<bool>(thisElement, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            }
+            set {
+                base.SetValue(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            get {
+                return XName.Get("pages_isFan_response", "http://api.facebook.com/1.0/");
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            get {
+                return SchemaOrigin.XSD;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            get {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public void Save(string xmlFile) {
+            XTypedServices.Save(xmlFile, this.Untyped);
+        }
+        
+        public void Save(System.IO.TextWriter tw) {
+            XTypedServices.Save(tw, this.Untyped);
+        }
+        
+        public void Save(System.Xml.XmlWriter xmlWriter) {
+            XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+        
+        public static pages_isFan_response Load(string xmlFile) {
+            return XTypedServices.Load<pages_isFan_response>(xmlFile);
+        }
+        
+        public static pages_isFan_response Parse(string xml) {
+            return XTypedServices.Parse<pages_isFan_response>(xml);
+        }
+        
+        public override XTypedElement Clone() {
+            return XTypedServices.CloneXTypedElement(this);
+        }
+        
+        ContentModelEntity IXMetaData.GetContentModel() {
+            return ContentModelEntity.Default;
+        }
+    }
+}
