@@ -8,7 +8,7 @@ using Microsoft.Xml.Schema.Linq;
 
 namespace Examples
 {
-    // Parses the Facebook response in FILE into its Facebook.Schema class (picked by its root element) and prints what it holds.
+    // Parses the Facebook response in FILE into its Facebook.Schema class (picked by its root element through XRoot) and prints what it holds.
     public static class SchemaExample
     {
         public static int Run(string[] args)
@@ -18,12 +18,18 @@ namespace Examples
                 Console.Error.WriteLine("usage: Examples.exe schema FILE");
                 return 2;
             }
-            XTypedElement response = XElement.Load(args[0]).ToXTypedElement(LinqToXsdTypeManager.Instance);
-            if (response == null)
+            XRoot root;
+            try
+            {
+                root = XRoot.Load(args[0]);
+            }
+            catch (LinqToXsdException)
             {
                 Console.Error.WriteLine("{0}: not a Facebook response this schema knows", args[0]);
                 return 1;
             }
+            // The one typed property of XRoot that holds the document's root.
+            XTypedElement response = typeof(XRoot).GetProperties().Select(p => p.GetValue(root, null)).OfType<XTypedElement>().Single();
             Print(response.GetType().Name, response, "");
             return 0;
         }
@@ -34,6 +40,9 @@ namespace Examples
             if (value is XTypedElement)
             {
                 Console.WriteLine("{0}{1}:", indent, name);
+                PropertyInfo content = value.GetType().GetProperty("Content"); // an element wrapping a named type shows the type's members
+                if (content != null)
+                    value = content.GetValue(value, null);
                 foreach (PropertyInfo p in value.GetType().GetProperties().Where(p => p.Name != "Untyped" && p.Name != "Content" && p.GetIndexParameters().Length == 0))
                     Print(p.Name, Get(p, value), indent + "  ");
             }
