@@ -52,14 +52,17 @@ namespace Growlbook.Tests
         }
 
         [Fact]
-        public void XRootNamespaceParseGivesTheMatchingResponseOnly()
+        public void XRootNamespaceParseAndLoadGiveTheMatchingResponseOnly()
         {
             XRootNamespace root = XRootNamespace.Parse(Error);
-
             Assert.Equal(102, root.error_response.error_code);
             Assert.Equal("Session key invalid or no longer valid", root.error_response.error_msg);
             Assert.Null(root.friends_get_response);
             Assert.Null(root.users_getInfo_response);
+
+            XRootNamespace loaded = XRootNamespace.Load(new StringReader(FriendsGet));
+            Assert.Equal(new long[] { 4, 5, 1240077 }, loaded.friends_get_response.uid);
+            Assert.Null(loaded.error_response);
         }
 
         [Fact]
