@@ -10,7 +10,7 @@ namespace Facebook.Schema {
     public class album : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("aid", "http://api.facebook.com/1.0/")),
@@ -26,18 +26,18 @@ namespace Facebook.Schema {
                     new NamedContentModelEntity(XName.Get("visible", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("modified_major", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("type", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator album(XElement xe) {
             return XTypedServices.ToXTypedElement<album>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static album() {
             BuildElementDictionary();
         }
-    
+        
         public album() {
         }
-    
+        
         public string aid {
             get {
                 XElement x = GetElement(XName.Get("aid", "http://api.facebook.com/1.0/"));
@@ -47,7 +47,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("aid", "http://api.facebook.com/1.0/"), value, "aid", global::Facebook.Schema.aid.TypeDefinition);
             }
         }
-    
+        
         public string cover_pid {
             get {
                 XElement x = GetElement(XName.Get("cover_pid", "http://api.facebook.com/1.0/"));
@@ -57,7 +57,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("cover_pid", "http://api.facebook.com/1.0/"), value, "cover_pid", global::Facebook.Schema.pid.TypeDefinition);
             }
         }
-    
+        
         public long owner {
             get {
                 XElement x = GetElement(XName.Get("owner", "http://api.facebook.com/1.0/"));
@@ -67,7 +67,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("owner", "http://api.facebook.com/1.0/"), value, "owner", global::Facebook.Schema.uid.TypeDefinition);
             }
         }
-    
+        
         public string name {
             get {
                 XElement x = GetElement(XName.Get("name", "http://api.facebook.com/1.0/"));
@@ -77,7 +77,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("name", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public long created {
             get {
                 XElement x = GetElement(XName.Get("created", "http://api.facebook.com/1.0/"));
@@ -87,7 +87,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("created", "http://api.facebook.com/1.0/"), value, "created", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long modified {
             get {
                 XElement x = GetElement(XName.Get("modified", "http://api.facebook.com/1.0/"));
@@ -97,7 +97,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("modified", "http://api.facebook.com/1.0/"), value, "modified", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public string description {
             get {
                 XElement x = GetElement(XName.Get("description", "http://api.facebook.com/1.0/"));
@@ -107,7 +107,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("description", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public string location {
             get {
                 XElement x = GetElement(XName.Get("location", "http://api.facebook.com/1.0/"));
@@ -117,7 +117,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("location", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public string link {
             get {
                 XElement x = GetElement(XName.Get("link", "http://api.facebook.com/1.0/"));
@@ -127,7 +127,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("link", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public int size {
             get {
                 XElement x = GetElement(XName.Get("size", "http://api.facebook.com/1.0/"));
@@ -137,7 +137,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("size", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
             }
         }
-    
+        
         public string visible {
             get {
                 XElement x = GetElement(XName.Get("visible", "http://api.facebook.com/1.0/"));
@@ -147,7 +147,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("visible", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public long modified_major {
             get {
                 XElement x = GetElement(XName.Get("modified_major", "http://api.facebook.com/1.0/"));
@@ -157,7 +157,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("modified_major", "http://api.facebook.com/1.0/"), value, "modified_major", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public string type {
             get {
                 XElement x = GetElement(XName.Get("type", "http://api.facebook.com/1.0/"));
@@ -167,39 +167,39 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("type", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("album", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<album>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("aid", "http://api.facebook.com/1.0/"), typeof(string));
             localElementDictionary.Add(XName.Get("cover_pid", "http://api.facebook.com/1.0/"), typeof(string));
@@ -215,7 +215,7 @@ namespace Facebook.Schema {
             localElementDictionary.Add(XName.Get("modified_major", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("type", "http://api.facebook.com/1.0/"), typeof(string));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

@@ -10,21 +10,21 @@ namespace Facebook.Schema {
     public class container : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private XSimpleList<string> container_eltField;
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         public static explicit operator container(XElement xe) {
             return XTypedServices.ToXTypedElement<container>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static container() {
             BuildElementDictionary();
         }
-    
+        
         public container() {
         }
-    
+        
         public IList<string> container_elt {
             get {
                 if ((this.container_eltField == null)) {
@@ -46,43 +46,43 @@ namespace Facebook.Schema {
                 }
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("container", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<container>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("container_elt", "http://api.facebook.com/1.0/"), typeof(string));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return ContentModelEntity.Default;
         }

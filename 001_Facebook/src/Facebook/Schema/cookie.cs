@@ -10,7 +10,7 @@ namespace Facebook.Schema {
     public class cookie : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("uid", "http://api.facebook.com/1.0/")),
@@ -18,18 +18,18 @@ namespace Facebook.Schema {
                     new NamedContentModelEntity(XName.Get("value", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("expires", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("path", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator cookie(XElement xe) {
             return XTypedServices.ToXTypedElement<cookie>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static cookie() {
             BuildElementDictionary();
         }
-    
+        
         public cookie() {
         }
-    
+        
         public long uid {
             get {
                 XElement x = GetElement(XName.Get("uid", "http://api.facebook.com/1.0/"));
@@ -39,7 +39,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("uid", "http://api.facebook.com/1.0/"), value, "uid", global::Facebook.Schema.uid.TypeDefinition);
             }
         }
-    
+        
         public string name {
             get {
                 XElement x = GetElement(XName.Get("name", "http://api.facebook.com/1.0/"));
@@ -49,7 +49,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("name", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public string value {
             get {
                 XElement x = GetElement(XName.Get("value", "http://api.facebook.com/1.0/"));
@@ -59,7 +59,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("value", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public long expires {
             get {
                 XElement x = GetElement(XName.Get("expires", "http://api.facebook.com/1.0/"));
@@ -69,7 +69,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("expires", "http://api.facebook.com/1.0/"), value, "expires", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public string path {
             get {
                 XElement x = GetElement(XName.Get("path", "http://api.facebook.com/1.0/"));
@@ -79,39 +79,39 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("path", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("cookie", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<cookie>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("uid", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("name", "http://api.facebook.com/1.0/"), typeof(string));
@@ -119,7 +119,7 @@ namespace Facebook.Schema {
             localElementDictionary.Add(XName.Get("expires", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("path", "http://api.facebook.com/1.0/"), typeof(string));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

@@ -10,23 +10,23 @@ namespace Facebook.Schema {
     public class developer_info : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("uid", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("name", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator developer_info(XElement xe) {
             return XTypedServices.ToXTypedElement<developer_info>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static developer_info() {
             BuildElementDictionary();
         }
-    
+        
         public developer_info() {
         }
-    
+        
         public long uid {
             get {
                 XElement x = GetElement(XName.Get("uid", "http://api.facebook.com/1.0/"));
@@ -36,7 +36,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("uid", "http://api.facebook.com/1.0/"), value, "uid", global::Facebook.Schema.uid.TypeDefinition);
             }
         }
-    
+        
         public string name {
             get {
                 XElement x = GetElement(XName.Get("name", "http://api.facebook.com/1.0/"));
@@ -46,44 +46,44 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("name", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("developer_info", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<developer_info>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("uid", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("name", "http://api.facebook.com/1.0/"), typeof(string));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

@@ -10,24 +10,24 @@ namespace Facebook.Schema {
     public class education_info : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("name", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("year", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("degree", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator education_info(XElement xe) {
             return XTypedServices.ToXTypedElement<education_info>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static education_info() {
             BuildElementDictionary();
         }
-    
+        
         public education_info() {
         }
-    
+        
         public string name {
             get {
                 XElement x = GetElement(XName.Get("name", "http://api.facebook.com/1.0/"));
@@ -37,7 +37,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("name", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public int year {
             get {
                 XElement x = GetElement(XName.Get("year", "http://api.facebook.com/1.0/"));
@@ -47,7 +47,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("year", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
             }
         }
-    
+        
         public string degree {
             get {
                 XElement x = GetElement(XName.Get("degree", "http://api.facebook.com/1.0/"));
@@ -57,45 +57,45 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("degree", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("education_info", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<education_info>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("name", "http://api.facebook.com/1.0/"), typeof(string));
             localElementDictionary.Add(XName.Get("year", "http://api.facebook.com/1.0/"), typeof(int));
             localElementDictionary.Add(XName.Get("degree", "http://api.facebook.com/1.0/"), typeof(string));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

@@ -10,23 +10,23 @@ namespace Facebook.Schema {
     public class notification_count : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("unread", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("most_recent", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator notification_count(XElement xe) {
             return XTypedServices.ToXTypedElement<notification_count>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static notification_count() {
             BuildElementDictionary();
         }
-    
+        
         public notification_count() {
         }
-    
+        
         public int unread {
             get {
                 XElement x = GetElement(XName.Get("unread", "http://api.facebook.com/1.0/"));
@@ -36,7 +36,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("unread", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
             }
         }
-    
+        
         public long most_recent {
             get {
                 XElement x = GetElement(XName.Get("most_recent", "http://api.facebook.com/1.0/"));
@@ -46,44 +46,44 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("most_recent", "http://api.facebook.com/1.0/"), value, "most_recent", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("notification_count", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<notification_count>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("unread", "http://api.facebook.com/1.0/"), typeof(int));
             localElementDictionary.Add(XName.Get("most_recent", "http://api.facebook.com/1.0/"), typeof(long));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

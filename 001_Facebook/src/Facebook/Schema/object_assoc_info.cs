@@ -10,7 +10,7 @@ namespace Facebook.Schema {
     public class object_assoc_info : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("name", "http://api.facebook.com/1.0/")),
@@ -18,18 +18,18 @@ namespace Facebook.Schema {
                     new NamedContentModelEntity(XName.Get("assoc_info1", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("assoc_info2", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("inverse", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator object_assoc_info(XElement xe) {
             return XTypedServices.ToXTypedElement<object_assoc_info>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static object_assoc_info() {
             BuildElementDictionary();
         }
-    
+        
         public object_assoc_info() {
         }
-    
+        
         public string name {
             get {
                 XElement x = GetElement(XName.Get("name", "http://api.facebook.com/1.0/"));
@@ -39,7 +39,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("name", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public int assoc_type {
             get {
                 XElement x = GetElement(XName.Get("assoc_type", "http://api.facebook.com/1.0/"));
@@ -49,7 +49,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("assoc_type", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
             }
         }
-    
+        
         public string assoc_info1 {
             get {
                 XElement x = GetElement(XName.Get("assoc_info1", "http://api.facebook.com/1.0/"));
@@ -59,7 +59,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("assoc_info1", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public string assoc_info2 {
             get {
                 XElement x = GetElement(XName.Get("assoc_info2", "http://api.facebook.com/1.0/"));
@@ -69,7 +69,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("assoc_info2", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public string inverse {
             get {
                 XElement x = GetElement(XName.Get("inverse", "http://api.facebook.com/1.0/"));
@@ -79,39 +79,39 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("inverse", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("object_assoc_info", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<object_assoc_info>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("name", "http://api.facebook.com/1.0/"), typeof(string));
             localElementDictionary.Add(XName.Get("assoc_type", "http://api.facebook.com/1.0/"), typeof(int));
@@ -119,7 +119,7 @@ namespace Facebook.Schema {
             localElementDictionary.Add(XName.Get("assoc_info2", "http://api.facebook.com/1.0/"), typeof(string));
             localElementDictionary.Add(XName.Get("inverse", "http://api.facebook.com/1.0/"), typeof(string));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

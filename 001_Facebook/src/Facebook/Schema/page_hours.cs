@@ -10,7 +10,7 @@ namespace Facebook.Schema {
     public class page_hours : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("mon_1_open", "http://api.facebook.com/1.0/")),
@@ -27,18 +27,18 @@ namespace Facebook.Schema {
                     new NamedContentModelEntity(XName.Get("sat_1_close", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("sun_1_open", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("sun_1_close", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator page_hours(XElement xe) {
             return XTypedServices.ToXTypedElement<page_hours>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static page_hours() {
             BuildElementDictionary();
         }
-    
+        
         public page_hours() {
         }
-    
+        
         public long mon_1_open {
             get {
                 XElement x = GetElement(XName.Get("mon_1_open", "http://api.facebook.com/1.0/"));
@@ -48,7 +48,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("mon_1_open", "http://api.facebook.com/1.0/"), value, "mon_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long mon_1_close {
             get {
                 XElement x = GetElement(XName.Get("mon_1_close", "http://api.facebook.com/1.0/"));
@@ -58,7 +58,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("mon_1_close", "http://api.facebook.com/1.0/"), value, "mon_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long tue_1_open {
             get {
                 XElement x = GetElement(XName.Get("tue_1_open", "http://api.facebook.com/1.0/"));
@@ -68,7 +68,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("tue_1_open", "http://api.facebook.com/1.0/"), value, "tue_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long tue_1_close {
             get {
                 XElement x = GetElement(XName.Get("tue_1_close", "http://api.facebook.com/1.0/"));
@@ -78,7 +78,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("tue_1_close", "http://api.facebook.com/1.0/"), value, "tue_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long wed_1_open {
             get {
                 XElement x = GetElement(XName.Get("wed_1_open", "http://api.facebook.com/1.0/"));
@@ -88,7 +88,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("wed_1_open", "http://api.facebook.com/1.0/"), value, "wed_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long wed_1_close {
             get {
                 XElement x = GetElement(XName.Get("wed_1_close", "http://api.facebook.com/1.0/"));
@@ -98,7 +98,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("wed_1_close", "http://api.facebook.com/1.0/"), value, "wed_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long thu_1_open {
             get {
                 XElement x = GetElement(XName.Get("thu_1_open", "http://api.facebook.com/1.0/"));
@@ -108,7 +108,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("thu_1_open", "http://api.facebook.com/1.0/"), value, "thu_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long thu_1_close {
             get {
                 XElement x = GetElement(XName.Get("thu_1_close", "http://api.facebook.com/1.0/"));
@@ -118,7 +118,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("thu_1_close", "http://api.facebook.com/1.0/"), value, "thu_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long fri_1_open {
             get {
                 XElement x = GetElement(XName.Get("fri_1_open", "http://api.facebook.com/1.0/"));
@@ -128,7 +128,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("fri_1_open", "http://api.facebook.com/1.0/"), value, "fri_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long fri_1_close {
             get {
                 XElement x = GetElement(XName.Get("fri_1_close", "http://api.facebook.com/1.0/"));
@@ -138,7 +138,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("fri_1_close", "http://api.facebook.com/1.0/"), value, "fri_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long sat_1_open {
             get {
                 XElement x = GetElement(XName.Get("sat_1_open", "http://api.facebook.com/1.0/"));
@@ -148,7 +148,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("sat_1_open", "http://api.facebook.com/1.0/"), value, "sat_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long sat_1_close {
             get {
                 XElement x = GetElement(XName.Get("sat_1_close", "http://api.facebook.com/1.0/"));
@@ -158,7 +158,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("sat_1_close", "http://api.facebook.com/1.0/"), value, "sat_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long sun_1_open {
             get {
                 XElement x = GetElement(XName.Get("sun_1_open", "http://api.facebook.com/1.0/"));
@@ -168,7 +168,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("sun_1_open", "http://api.facebook.com/1.0/"), value, "sun_1_open", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long sun_1_close {
             get {
                 XElement x = GetElement(XName.Get("sun_1_close", "http://api.facebook.com/1.0/"));
@@ -178,39 +178,39 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("sun_1_close", "http://api.facebook.com/1.0/"), value, "sun_1_close", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("page_hours", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<page_hours>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("mon_1_open", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("mon_1_close", "http://api.facebook.com/1.0/"), typeof(long));
@@ -227,7 +227,7 @@ namespace Facebook.Schema {
             localElementDictionary.Add(XName.Get("sun_1_open", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("sun_1_close", "http://api.facebook.com/1.0/"), typeof(long));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }

@@ -10,24 +10,24 @@ namespace Facebook.Schema {
     public class status : XTypedElement, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                     new NamedContentModelEntity(XName.Get("message", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("time", "http://api.facebook.com/1.0/")),
                     new NamedContentModelEntity(XName.Get("status_id", "http://api.facebook.com/1.0/"))});
-    
+        
         public static explicit operator status(XElement xe) {
             return XTypedServices.ToXTypedElement<status>(xe, LinqToXsdTypeManager.Instance);
         }
-    
+        
         static status() {
             BuildElementDictionary();
         }
-    
+        
         public status() {
         }
-    
+        
         public string message {
             get {
                 XElement x = GetElement(XName.Get("message", "http://api.facebook.com/1.0/"));
@@ -37,7 +37,7 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("message", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
         }
-    
+        
         public long time {
             get {
                 XElement x = GetElement(XName.Get("time", "http://api.facebook.com/1.0/"));
@@ -47,7 +47,7 @@ namespace Facebook.Schema {
                 SetElementWithValidation(XName.Get("time", "http://api.facebook.com/1.0/"), value, "time", global::Facebook.Schema.time.TypeDefinition);
             }
         }
-    
+        
         public long status_id {
             get {
                 XElement x = GetElement(XName.Get("status_id", "http://api.facebook.com/1.0/"));
@@ -57,45 +57,45 @@ namespace Facebook.Schema {
                 SetElement(XName.Get("status_id", "http://api.facebook.com/1.0/"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Long).Datatype);
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
                 return XName.Get("status", "http://api.facebook.com/1.0/");
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 return SchemaOrigin.Fragment;
             }
         }
-    
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-    
+        
         public override XTypedElement Clone() {
             return XTypedServices.CloneXTypedElement<status>(this);
         }
-    
+        
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("message", "http://api.facebook.com/1.0/"), typeof(string));
             localElementDictionary.Add(XName.Get("time", "http://api.facebook.com/1.0/"), typeof(long));
             localElementDictionary.Add(XName.Get("status_id", "http://api.facebook.com/1.0/"), typeof(long));
         }
-    
+        
         ContentModelEntity IXMetaData.GetContentModel() {
             return contentModel;
         }
