@@ -64,6 +64,7 @@ namespace Hosts
         {
             Data = XDocument.Load(dataFile);
             // Each stand-in registers the hosts it answers for.
+            new Facebook(this, dataFile);
         }
 
         public void Register(string host, Func<Request, Response> handler)
@@ -207,6 +208,7 @@ namespace Hosts
             Server server = new Server(data);
             server.Start(port);
             Console.WriteLine("Stand-in hosts on http://127.0.0.1:{0}/ (use it as http_proxy)", server.Port);
+            Console.WriteLine("Growl stand-in on 127.0.0.1:{0}", new Growl().Start(23053));
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }
