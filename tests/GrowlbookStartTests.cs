@@ -3,14 +3,15 @@ using Xunit;
 
 namespace Growlbook.Tests
 {
+    [Collection("proxy")]
     public class GrowlbookStartTests
     {
         [Fact]
         public void WindowOpensWithItsSignInPanel()
         {
-            using (FormMain form = new FormMain())
+            using (StandIn standIn = new StandIn())
+            using (FormMain form = standIn.Open())
             {
-                form.Show();
                 Application.DoEvents();
                 Assert.True(form.panelLogin.Visible);
                 Assert.False(form.panelLoggedIn.Visible);

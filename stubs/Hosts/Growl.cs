@@ -128,7 +128,8 @@ namespace Hosts
         private void Print(string action, string application, string type, string title, string text)
         {
             string line = string.Format("Growl {0}: {1} | {2} | {3} | {4}", action, application, type, title, text.Replace("\\n", " / "));
-            Received.Add(line);
+            lock (Received)
+                Received.Add(line);
             Console.WriteLine(line);
         }
 

@@ -43,6 +43,7 @@ namespace Growlbook {
 			this.labelRefreshRate = new System.Windows.Forms.Label();
 			this.numericRefreshRate = new System.Windows.Forms.NumericUpDown();
 			this.buttonBecomeFan = new Growlbook.Button();
+			this.timerRefresh = new System.Windows.Forms.Timer(this.components);
 			this.panelLogin.SuspendLayout();
 			this.panelLoggedIn.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericRefreshRate)).BeginInit();
@@ -209,6 +210,11 @@ namespace Growlbook {
 			this.buttonBecomeFan.Text = "Become a fan";
 			this.buttonBecomeFan.Click += new System.EventHandler(this.buttonBecomeFan_Click);
 			// 
+			// timerRefresh
+			// 
+			this.timerRefresh.Interval = 60000;
+			this.timerRefresh.Tick += new System.EventHandler(this.timerRefresh_Tick);
+			// 
 			// FormMain
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -251,5 +257,6 @@ namespace Growlbook {
 		private System.Windows.Forms.Label labelRefreshRate;
 		internal System.Windows.Forms.NumericUpDown numericRefreshRate;
 		internal Growlbook.Button buttonBecomeFan;
+		internal System.Windows.Forms.Timer timerRefresh;
 	}
 }
