@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using Trowl;
 using Xunit;
 
+// Mono's Windows Forms runs one message loop for all windows: tests that open windows must not run in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Growlbook.Tests
 {
     [Collection("proxy")]

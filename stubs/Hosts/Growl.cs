@@ -11,48 +11,14 @@ using System.Threading;
 
 namespace Hosts
 {
-    public class Growl
+    public class Growl : Listener
     {
         private readonly Dictionary<string, HashSet<string>> applications = new Dictionary<string, HashSet<string>>();
-        private TcpListener listener;
 
         /// <summary>The lines printed so far, one per registration or notification.</summary>
         public List<string> Received = new List<string>();
 
-        public int Port { get; private set; }
-
-        public int Start(int port)
-        {
-            listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            new Thread(Accept) { IsBackground = true }.Start();
-            return Port;
-        }
-
-        public void Stop()
-        {
-            listener.Stop();
-        }
-
-        private void Accept()
-        {
-            while (true)
-            {
-                TcpClient client;
-                try
-                {
-                    client = listener.AcceptTcpClient();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                ThreadPool.QueueUserWorkItem(delegate { Serve(client); });
-            }
-        }
-
-        private void Serve(TcpClient client)
+        protected override void Serve(TcpClient client)
         {
             using (client)
             {

@@ -51,28 +51,12 @@ namespace Hosts
         }
     }
 
-    public class Server
+    /// <summary>A TCP listener on 127.0.0.1 that serves each connection on the thread pool.</summary>
+    public abstract class Listener
     {
-        private readonly Dictionary<string, Func<Request, Response>> hosts = new Dictionary<string, Func<Request, Response>>(StringComparer.OrdinalIgnoreCase);
         private TcpListener listener;
 
-        public XDocument Data { get; private set; }
-
         public int Port { get; private set; }
-
-        public Server(string dataFile)
-        {
-            Data = XDocument.Load(dataFile);
-            // Each stand-in registers the hosts it answers for.
-            new Twitter(this);
-            new IsGd(this);
-            new Facebook(this, dataFile);
-        }
-
-        public void Register(string host, Func<Request, Response> handler)
-        {
-            hosts[host] = handler;
-        }
 
         /// <summary>Starts listening on 127.0.0.1:port (0 picks a free port) and returns the port.</summary>
         public int Start(int port)
@@ -80,8 +64,7 @@ namespace Hosts
             listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            Thread thread = new Thread(Accept) { IsBackground = true };
-            thread.Start();
+            new Thread(Accept) { IsBackground = true }.Start();
             return Port;
         }
 
@@ -99,11 +82,7 @@ namespace Hosts
                 {
                     client = listener.AcceptTcpClient();
                 }
-                catch (SocketException)
-                {
-                    return;
-                }
-                catch (ObjectDisposedException)
+                catch (Exception)
                 {
                     return;
                 }
@@ -111,7 +90,30 @@ namespace Hosts
             }
         }
 
-        private void Serve(TcpClient client)
+        protected abstract void Serve(TcpClient client);
+    }
+
+    public class Server : Listener
+    {
+        private readonly Dictionary<string, Func<Request, Response>> hosts = new Dictionary<string, Func<Request, Response>>(StringComparer.OrdinalIgnoreCase);
+
+        public XDocument Data { get; private set; }
+
+        public Server(string dataFile)
+        {
+            Data = XDocument.Load(dataFile);
+            // Each stand-in registers the hosts it answers for.
+            new Twitter(this);
+            new IsGd(this);
+            new Facebook(this, dataFile);
+        }
+
+        public void Register(string host, Func<Request, Response> handler)
+        {
+            hosts[host] = handler;
+        }
+
+        protected override void Serve(TcpClient client)
         {
             using (client)
             {
