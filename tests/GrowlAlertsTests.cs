@@ -92,6 +92,9 @@ namespace Growlbook.Tests
                 form.buttonIgnorePastAlerts.PerformClick();
                 Assert.False(Settings.Default.IgnorePastAlerts);
                 Assert.Equal("Growl NOTIFY: Growlbook | GB_ALERT | Growlbook | " + Properties.Resources.en_ignore_past_alerts_no, standIn.Growl.Received.Last());
+                form.buttonCombinedAlerts.PerformClick();
+                Assert.True(Settings.Default.CombinedAlerts);
+                Assert.Equal("Growl NOTIFY: Growlbook | GB_ALERT | Growlbook | You'll now receive a single, combined alert, for all unread Facebook activity.", standIn.Growl.Received.Last());
             }
         }
 

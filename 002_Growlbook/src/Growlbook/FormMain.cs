@@ -153,7 +153,7 @@ namespace Growlbook {
 
 		private void buttonCombinedAlerts_CheckedChanged(object sender, EventArgs e) {
 			Settings.Default.CombinedAlerts = buttonCombinedAlerts.Checked;
-			Alert(Types.NotificationType.GB_ALERT, ApplicationProperties.Title, buttonCombinedAlerts.Checked ? Resources.en_combined_alerts_yes : Resources.en_combined_alerts_no);
+			Alert(Types.NotificationType.GB_ALERT, ApplicationProperties.Title, buttonCombinedAlerts.Checked ? Resources.en_combined_alerts_no : Resources.en_combined_alerts_yes);
 		}
 
 		private void numericRefreshRate_ValueChanged(object sender, EventArgs e) {
