@@ -153,6 +153,7 @@ namespace Growlbook.Tests
             Assert.False(query.CanQuery());
             query.ResetDelay();
             Assert.True(query.CanQuery());
+            Assert.Empty(TwitterConnection.GetTwitterSearchResults(query)); // a third search in a row answers too
         }
 
         [Fact]

@@ -411,7 +411,7 @@ namespace Trowl
 
                 try
                 {
-                    feedReader = XmlReader.Create(client.GetResponse().GetResponseStream());
+                    feedReader = XmlReader.Create(client.GetResponse().GetResponseStream(), new XmlReaderSettings { CloseInput = true });
                 }
                 catch (WebException we)
                 {
