@@ -32,7 +32,14 @@ namespace Examples
             Console.WriteLine("authorized: {0}, token {1}", twitter.IsAuthorized, twitter.Token);
 
             TwitterConnection.UseSSL = false;
-            XElement me = twitter.GetUserDetails().Root;
+            XDocument details = twitter.GetUserDetails();
+            if (details == null)
+            {
+                twitter.UpdateRateLimit();
+                Console.WriteLine("\nrate limit used up: {0} an hour, {1} left, resets at {2}", twitter.RateLimitCap, twitter.RateLimitRemaining, twitter.RateLimitReset);
+                return 1;
+            }
+            XElement me = details.Root;
             Console.WriteLine("\nuser: @{0} ({1}, {2}), {3} friends, {4} followers, latest: {5}", me.Element("screen_name").Value, me.Element("name").Value,
                 me.Element("location").Value, me.Element("friends_count").Value, me.Element("followers_count").Value, me.Element("status").Element("text").Value);
 
@@ -49,16 +56,22 @@ namespace Examples
             Statuses("mentions", twitter.GetAllMentions(0));
 
             TwitterConnection.UseSSL = false;
-            DirectMessages("direct messages", twitter.GetDms(0));
-            Console.WriteLine("delete direct message 502: {0}", twitter.DeleteDirectMessage(502));
-            DirectMessages("direct messages after the delete", twitter.GetDms(0));
-            try
+            XDocument dms = twitter.GetDms(0);
+            DirectMessages("direct messages", dms);
+            XElement dm = dms.Root.Element("direct_message");
+            if (dm != null)
             {
-                twitter.DeleteDirectMessage(502);
-            }
-            catch (WebException we)
-            {
-                Console.WriteLine("delete 502 again: {0}", TwitterConnection.GetError(we));
+                long id = (long)dm.Element("id");
+                Console.WriteLine("delete direct message {0}: {1}", id, twitter.DeleteDirectMessage(id));
+                DirectMessages("direct messages after the delete", twitter.GetDms(0));
+                try
+                {
+                    twitter.DeleteDirectMessage(id);
+                }
+                catch (WebException we)
+                {
+                    Console.WriteLine("delete {0} again: {1}", id, TwitterConnection.GetError(we));
+                }
             }
 
             TwitterConnection.UseSSL = false;
