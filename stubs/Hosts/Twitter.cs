@@ -124,6 +124,7 @@ namespace Hosts
             XElement me = User(account);
             List<string> follows = Names(me, "follows");
             Match m;
+            XElement list;
             if (path == "/1/account/verify_credentials.xml")
                 return Xml(UserXml(me, true));
             if (path == "/1/account/rate_limit_status.xml")
@@ -183,11 +184,11 @@ namespace Hosts
                 return ListsXml(data.Elements("list").Where(l => (string)l.Attribute("owner") == m.Groups[1].Value));
             if ((m = Regex.Match(path, "^/1/(\\w+)/lists/subscriptions\\.xml$")).Success)
                 return ListsXml(data.Elements("list").Where(l => Names(l, "subscribers").Contains(m.Groups[1].Value)));
-            if ((m = Regex.Match(path, "^/1/(\\w+)/(\\d+)/members\\.xml$")).Success)
-                return Users(Names(List(m.Groups[1].Value, m.Groups[2].Value), "members").Select(User), p);
-            if ((m = Regex.Match(path, "^/1/(\\w+)/lists/(\\d+)/statuses\\.xml$")).Success)
+            if ((m = Regex.Match(path, "^/1/(\\w+)/(\\d+)/members\\.xml$")).Success && (list = List(m.Groups[1].Value, m.Groups[2].Value)) != null)
+                return Users(Names(list, "members").Select(User), p);
+            if ((m = Regex.Match(path, "^/1/(\\w+)/lists/(\\d+)/statuses\\.xml$")).Success && (list = List(m.Groups[1].Value, m.Groups[2].Value)) != null)
             {
-                List<string> members = Names(List(m.Groups[1].Value, m.Groups[2].Value), "members");
+                List<string> members = Names(list, "members");
                 return Statuses(data.Elements("status").Where(s => members.Contains((string)s.Attribute("user"))), p);
             }
             return Error(404, path, "Not found");
@@ -271,7 +272,7 @@ namespace Hosts
 
         private XElement List(string owner, string id)
         {
-            return data.Elements("list").First(l => (string)l.Attribute("owner") == owner && (string)l.Attribute("id") == id);
+            return data.Elements("list").FirstOrDefault(l => (string)l.Attribute("owner") == owner && (string)l.Attribute("id") == id);
         }
 
         private static List<string> Names(XElement element, string attribute)
