@@ -28,6 +28,11 @@ namespace Examples
                 Console.Error.WriteLine("{0}: not a Facebook response this schema knows", args[0]);
                 return 1;
             }
+            catch (System.Xml.XmlException e)
+            {
+                Console.Error.WriteLine("{0}: not well-formed XML: {1}", args[0], e.Message);
+                return 1;
+            }
             // The one typed property of XRoot that holds the document's root.
             XTypedElement response = typeof(XRoot).GetProperties().Select(p => p.GetValue(root, null)).OfType<XTypedElement>().Single();
             Print(response.GetType().Name, response, "");
