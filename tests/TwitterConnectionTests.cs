@@ -230,10 +230,16 @@ namespace Growlbook.Tests
                 foreach (string text in new[] { "http://www.example.com/a/long/path?x=1", "plain words", "http://www.example.com/a/long/path?x=1" })
                 {
                     Clipboard.SetText(text);
+                    bool url = text.StartsWith("http://");
+                    int before = events;
                     wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0302, IntPtr.Zero, IntPtr.Zero) });
-                    Assert.Equal(text.StartsWith("http://") ? "http://is.gd/1" : text, Clipboard.GetText());
+                    // The paste does not wait for is.gd: the short URL comes through the message loop.
+                    Assert.Equal(url ? before + 1 : before, events);
+                    StandIn.WaitFor(() => events == (url ? before + 2 : before));
+                    Assert.Equal(url ? "http://is.gd/1" : text, Clipboard.GetText());
                 }
                 Assert.Equal(4, events);
+                Assert.Equal("http://is.gd/1http://is.gd/1", box.Text);
             }
         }
     }

@@ -78,10 +78,24 @@ namespace Trowl
                     {
                         this.OnBeforeShorten(EventArgs.Empty);
 
-                        s = this.ShortenUrl(s);
-                        Clipboard.SetText(s);
+                        System.Threading.ThreadPool.QueueUserWorkItem(delegate
+                        {
+                            string sShort = this.ShortenUrl(s);
+                            try
+                            {
+                                this.BeginInvoke((MethodInvoker)delegate
+                                {
+                                    Clipboard.SetText(sShort);
+                                    this.SelectedText = sShort;
 
-                        this.OnAfterShorten(EventArgs.Empty);
+                                    this.OnAfterShorten(EventArgs.Empty);
+                                });
+                            }
+                            catch (InvalidOperationException)
+                            {
+                            }
+                        });
+                        return;
                     }
                 }
             }
