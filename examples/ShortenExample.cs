@@ -40,12 +40,23 @@ namespace Examples
             return 0;
         }
 
-        // Sends WM_PASTE to the box; Mono's TextBox does not paste on it, so the paste that Windows' TextBox does then follows.
-        private static void Paste(TextBox box)
+        // Sends WM_PASTE to the box; Mono's TextBox does not paste on it, so on Mono the paste that Windows' TextBox does then follows.
+        // A URL the box pastes itself once is.gd has answered: that is waited for instead.
+        private static void Paste(UrlShorteningTextBox box)
         {
+            bool shortening = false, shortened = false;
+            BeforeUrlShortenEventHandler before = (s, e) => shortening = true;
+            AfterUrlShortenEventHandler after = (s, e) => shortened = true;
+            box.BeforeUrlShorten += before;
+            box.AfterUrlShorten += after;
             Message m = Message.Create(box.Handle, WM_PASTE, IntPtr.Zero, IntPtr.Zero);
             typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { m });
-            box.Paste();
+            while (shortening && !shortened)
+                Application.DoEvents();
+            box.BeforeUrlShorten -= before;
+            box.AfterUrlShorten -= after;
+            if (!shortening && Type.GetType("Mono.Runtime") != null)
+                box.Paste();
         }
     }
 }
