@@ -42,12 +42,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -190,12 +190,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -281,12 +281,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -367,12 +367,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -453,12 +453,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -539,12 +539,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -625,12 +625,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -711,12 +711,12 @@ namespace Facebook.Schema {
         }
         
         /// <summary>
-        ///Returns SchemaOrigin.Local
+        ///Returns SchemaOrigin.Element
         ///</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

@@ -38,7 +38,7 @@ namespace Facebook.Schema {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -49,7 +49,7 @@ namespace Facebook.Schema {
 		SchemaOrigin IXMetaData.TypeOrigin {
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.5.30225.3")]
 			get {
-				return SchemaOrigin.XTypedTemplate;
+				return SchemaOrigin.Element;
 			}
 		}
 		

@@ -134,7 +134,7 @@ namespace Facebook.Schema
 		{
 			get
 			{
-				return SchemaOrigin.XmlSchema;
+				return SchemaOrigin.Element;
 			}
 		}
 

@@ -122,7 +122,7 @@ namespace Facebook.Schema
 		{
 			get
 			{
-				return SchemaOrigin.XmlSchema;
+				return SchemaOrigin.Element;
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace Facebook.Schema
 		{
 			get
 			{
-				return SchemaOrigin.XmlSchema;
+				return SchemaOrigin.Element;
 			}
 		}
 
