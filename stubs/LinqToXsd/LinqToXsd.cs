@@ -16,7 +16,7 @@ namespace Microsoft.Xml.Schema.Linq.CodeGen
 
 namespace Microsoft.Xml.Schema.Linq
 {
-    public enum SchemaOrigin { None, Element, Fragment, Local, LXS, XSD, XmlSchema, XTypedTemplate, AnonymousType, ImportedSchema, LocalElement }
+    public enum SchemaOrigin { None, Element, Fragment }
 
     public class LinqToXsdException : Exception
     {

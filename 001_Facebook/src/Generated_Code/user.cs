@@ -521,7 +521,7 @@ namespace Facebook.Schema {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -662,7 +662,7 @@ namespace Facebook.Schema {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -765,7 +765,7 @@ namespace Facebook.Schema {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -868,7 +868,7 @@ namespace Facebook.Schema {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -971,7 +971,7 @@ namespace Facebook.Schema {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -1074,7 +1074,7 @@ namespace Facebook.Schema {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -1177,7 +1177,7 @@ namespace Facebook.Schema {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
 

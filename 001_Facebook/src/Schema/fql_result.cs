@@ -66,7 +66,7 @@ public class fql_result : Microsoft.Xml.Schema.Linq.XTypedElement, Microsoft.Xml
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
         get {
-            return Microsoft.Xml.Schema.Linq.SchemaOrigin.ImportedSchema;
+            return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
         }
     }
     

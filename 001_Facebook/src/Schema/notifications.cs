@@ -152,7 +152,7 @@ namespace Facebook.Schema
             SchemaOrigin IXMetaData.TypeOrigin
             {
                 [DebuggerStepThrough]
-                get { return SchemaOrigin.LXS; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -264,7 +264,7 @@ namespace Facebook.Schema
             SchemaOrigin IXMetaData.TypeOrigin
             {
                 [DebuggerStepThrough]
-                get { return SchemaOrigin.LXS; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -376,7 +376,7 @@ namespace Facebook.Schema
             SchemaOrigin IXMetaData.TypeOrigin
             {
                 [DebuggerStepThrough]
-                get { return SchemaOrigin.LXS; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -429,7 +429,7 @@ namespace Facebook.Schema
         SchemaOrigin IXMetaData.TypeOrigin
         {
             [DebuggerStepThrough]
-            get { return SchemaOrigin.LXS; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         ILinqToXsdTypeManager IXMetaData.TypeManager

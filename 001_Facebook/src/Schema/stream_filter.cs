@@ -126,7 +126,7 @@ public class stream_filter : Microsoft.Xml.Schema.Linq.XTypedElement, Microsoft.
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
         get {
-            return Microsoft.Xml.Schema.Linq.SchemaOrigin.ImportedSchema;
+            return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
         }
     }
     

@@ -126,7 +126,7 @@ public class translation : Microsoft.Xml.Schema.Linq.XTypedElement, Microsoft.Xm
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
         get {
-            return Microsoft.Xml.Schema.Linq.SchemaOrigin.ImportedSchema;
+            return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
         }
     }
     

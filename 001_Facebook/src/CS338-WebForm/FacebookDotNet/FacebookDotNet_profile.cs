@@ -123,7 +123,7 @@ namespace Facebook.Schema {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Microsoft.Xml.Schema.Linq.SchemaOrigin Microsoft.Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

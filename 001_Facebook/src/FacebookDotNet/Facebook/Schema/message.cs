@@ -115,7 +115,7 @@ namespace Facebook.Schema
     {
       get
       {
-        return Microsoft.Xml.Schema.Linq.SchemaOrigin.LocalElement;
+        return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
 

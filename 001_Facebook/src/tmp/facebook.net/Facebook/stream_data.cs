@@ -121,7 +121,7 @@ namespace Facebook.Schema
         {
             get
             {
-                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -258,7 +258,7 @@ namespace Facebook.Schema
             {
                 get
                 {
-                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -384,7 +384,7 @@ namespace Facebook.Schema
             {
                 get
                 {
-                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -510,7 +510,7 @@ namespace Facebook.Schema
             {
                 get
                 {
-                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -636,7 +636,7 @@ namespace Facebook.Schema
             {
                 get
                 {
-                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -762,7 +762,7 @@ namespace Facebook.Schema
             {
                 get
                 {
-                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -888,7 +888,7 @@ namespace Facebook.Schema
             {
                 get
                 {
-                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Microsoft.Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
