@@ -246,10 +246,10 @@ namespace Trowl
                     // populate the document.
                     XDocument xmlRateLimit = XDocument.Parse(xml);
 
-                    List<string> RateLimits = xmlRateLimit.Root.Elements().Where(e => e.Name == "hourly-limit").Select(e => e.Value).ToList();
-                    List<string> RateLimit2 = xmlRateLimit.Root.Elements().Where(e => e.Name == "remaining-hits").Select(e => e.Value).ToList();
+                    List<string> HourlyLimits = xmlRateLimit.Root.Elements().Where(e => e.Name == "hourly-limit").Select(e => e.Value).ToList();
+                    List<string> RemainingHits = xmlRateLimit.Root.Elements().Where(e => e.Name == "remaining-hits").Select(e => e.Value).ToList();
 
-                    RateLimit.UpdateValues(Convert.ToInt32(RateLimits[0]), Convert.ToInt32(RateLimit2[0]));
+                    RateLimit.UpdateValues(Convert.ToInt32(HourlyLimits[0]), Convert.ToInt32(RemainingHits[0]));
                 }
             }
         }
