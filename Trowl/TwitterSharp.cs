@@ -772,7 +772,7 @@ namespace Trowl
             {
                 total = newTotal;
                 current = newRemaining;
-                reset = new DateTime(1970, 1, 1, 0, 0, 00).AddSeconds((double)unixTimestamp);
+                reset = new DateTime(1970, 1, 1, 0, 0, 00).AddSeconds(unixTimestamp);
                 LastUpdated = DateTime.MinValue;
             }
 
